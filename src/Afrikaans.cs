@@ -130,11 +130,7 @@ namespace Lang
         public static string Default_code_In = "in";
         public static string Default_code_Same_Name = "Taak met dieselfde naam bestaan \u200B\u200Breeds - kies Verskillende Naam";
         public static string Default_code_Invalid_Notification_Time = "Ongeldige kennisgewingstyd - Kennisgewing Tyd moet geldige nommer wees.";
-        /// <summary>
-        /// The `&amp;#39` sequence is stored literally. A plain string in C# does not decode HTML
-        /// entities, so it shows as typed unless the display code converts it.
-        /// </summary>
-        public static string Default_code_Invalid_Interval_Argument = "Leë Interval Argument&#39s - Kies Interval Argumente.";
+        public static string Default_code_Invalid_Interval_Argument = "Leë Interval Argument's - Kies Interval Argumente.";
         public static string Default_code_Invalid_Interval_Not_Selected = "Taakinterval nie geselekteer nie - Kies Taakinterval.";
         public static string Default_code_Invalid_Task_Not_Selected = "Taak nie geselekteer nie - kies Taak.";
         public static string Default_code_Invalid_Empty_Month = "Leë Maand .";
@@ -185,7 +181,7 @@ namespace Lang
         public static string Default_cmb_February = "Februarie";
         public static string Default_cmb_March = "Maart";
         public static string Default_cmb_April = "April";
-        public static string Default_cmb_May = "Mag";
+        public static string Default_cmb_May = "Mei";
         public static string Default_cmb_June = "Junie";
         public static string Default_cmb_July = "Julie";
         public static string Default_cmb_August = "Augustus";

@@ -44,7 +44,7 @@ namespace Lang
         public static string about_us_Date_Of_Every_Month= "Data e çdo muaji";
         public static string about_us_Day_Of_Month= "Dita e Muajit";
         public static string about_us_Days_Of_Week= "Ditët e Javës";
-        public static string about_us_Day_Of_Nth_Week_Of_Month = "Dita e javës së nëntë të muajit";
+        public static string about_us_Day_Of_Nth_Week_Of_Month = "Dita e javës së N-të të muajit";
 
         /// <summary>
         /// Captions for the task editor. The `_lst_` members name the task list columns.
@@ -183,9 +183,9 @@ namespace Lang
         public static string Default_cmb_Every_Month = "Cdo muaj";
         public static string Default_cmb_January = "Janar";
         public static string Default_cmb_February = "Shkurt";
-        public static string Default_cmb_March = "Marsh";
+        public static string Default_cmb_March = "Mars";
         public static string Default_cmb_April = "Prill";
-        public static string Default_cmb_May = "Mund";
+        public static string Default_cmb_May = "Maj";
         public static string Default_cmb_June = "Qershor";
         public static string Default_cmb_July = "Korrik";
         public static string Default_cmb_August = "Gusht";

@@ -156,7 +156,7 @@ namespace Lang
         public static string Default_cmb_Restart = "إعادة بدء؛";
         public static string Default_cmb_Shutdown = "اغلق؛";
         public static string Default_cmb_Lock = "قفل؛";
-        public static string Default_cmb_Log_Off = "إطفاء؛";
+        public static string Default_cmb_Log_Off = "تسجيل الخروج؛";
         public static string Default_cmb_Sleep = "ينام؛";
         public static string Default_cmb_Hibernet = "بيات شتوى";
         /// <summary>
@@ -168,7 +168,7 @@ namespace Lang
         public static string Default_cmb_February = "شهر فبراير؛";
         public static string Default_cmb_March = "مارس؛";
         public static string Default_cmb_April = "أبريل؛";
-        public static string Default_cmb_May = "قد؛";
+        public static string Default_cmb_May = "مايو؛";
         public static string Default_cmb_June = "يونيو؛";
         public static string Default_cmb_July = "يوليو؛";
         public static string Default_cmb_August = "أغسطس؛";

@@ -162,7 +162,7 @@ namespace Lang
         public static string Default_cmb_February = "Fevral";
         public static string Default_cmb_March = "Mart";
         public static string Default_cmb_April = "Aprel";
-        public static string Default_cmb_May = "Bilər";
+        public static string Default_cmb_May = "May";
         public static string Default_cmb_June = "İyun";
         public static string Default_cmb_July = "Iyul";
         public static string Default_cmb_August = "Avqust";

@@ -71,7 +71,7 @@ namespace Lang
         public static string Default_lbl_Saturday = "larunbata";
 
         public static string Default_lbl_After_Specific = "Berariazko ondoren";
-        public static string Default_lbl_Days = "egunak:";
+        public static string Default_lbl_Days = "egunak";
         public static string Default_lbl_Minutes = "minutu";
         public static string Default_lbl_Hours = "ordu";
         public static string Default_lbl_Weeks = "Asteak";

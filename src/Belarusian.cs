@@ -75,7 +75,7 @@ namespace Lang
         public static String Default_lbl_Saturday = "субота";
         public static String Default_lbl_After_Specific = "Пасля таго, як Удзельная";
         public static String Default_lbl_Days = "дні";
-        public static String Default_lbl_Minutes = "пратакол";
+        public static String Default_lbl_Minutes = "хвіліны";
         public static String Default_lbl_Hours = "гадзіны";
         public static String Default_lbl_Weeks = "тыдня";
         public static String Default_lbl_Months = "месяцы";

@@ -39,7 +39,7 @@ namespace Lang
         /// This is the about-us wording for the Nth-week schedule kind. The short label for the
         /// same idea is Default_lbl_Nth_Week_Of_Month, further down.
         /// </summary>
-        public static String about_us_Day_Of_Nth_Week_Of_Month = "Ден на седми седмица на месец";
+        public static String about_us_Day_Of_Nth_Week_Of_Month = "Ден на N-та седмица на месец";
         public static String Default_lbl_Task = "Задача";
         public static String Default_lbl_Interval = "интервал";
         public static String Default_lbl_Task_Name = "Име на задачата";
@@ -160,7 +160,7 @@ namespace Lang
         public static String Default_cmb_February = "Февруари";
         public static String Default_cmb_March = "Март";
         public static String Default_cmb_April = "Април";
-        public static String Default_cmb_May = "Може";
+        public static String Default_cmb_May = "Май";
         public static String Default_cmb_June = "Юни";
         public static String Default_cmb_July = "Юли";
         public static String Default_cmb_August = "Август";

@@ -115,7 +115,7 @@ namespace Lang
 
         public static String Default_code_Same_Name = "Tasca amb el mateix nom que ja existeixi - Seleccionar la diversa Nom";
         public static String Default_code_Invalid_Notification_Time = "Temps no vàlid Notificació - Notificació de temps ha de ser un nombre vàlid.";
-        public static String Default_code_Invalid_Interval_Argument = "L&#39argument de buit Interval - Seleccioneu Arguments Interval.";
+        public static String Default_code_Invalid_Interval_Argument = "L'argument de buit Interval - Seleccioneu Arguments Interval.";
         public static String Default_code_Invalid_Interval_Not_Selected = "Tasca Interval No Seleccionat - Seleccionar tasca d&#39interval.";
         public static String Default_code_Invalid_Task_Not_Selected = "Tasca No Seleccionat - Seleccionar tasca.";
 

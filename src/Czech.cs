@@ -160,7 +160,7 @@ namespace Lang
         public static string Default_cmb_February = "Únor";
         public static string Default_cmb_March = "Březen";
         public static string Default_cmb_April = "Duben";
-        public static string Default_cmb_May = "Smět";
+        public static string Default_cmb_May = "Květen";
         public static string Default_cmb_June = "Červen";
         public static string Default_cmb_July = "Červenec";
         public static string Default_cmb_August = "Srpen";

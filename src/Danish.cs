@@ -113,7 +113,7 @@ namespace Lang
         public static string Default_cmb_February = "Februar";
         public static string Default_cmb_March = "Marts";
         public static string Default_cmb_April = "April";
-        public static string Default_cmb_May = "Kan";
+        public static string Default_cmb_May = "Maj";
         public static string Default_cmb_June = "Juni";
         public static string Default_cmb_July = "Juli";
         public static string Default_cmb_August = "August";
@@ -145,10 +145,7 @@ namespace Lang
         public static string Default_code_In = "I";
         public static string Default_code_Same_Name = "Opgave med samme navn findes allerede - Vælg Forskellige Navn";
         public static string Default_code_Invalid_Notification_Time = "Ugyldig meddelelsestid - Meddelelsestid skal være gyldigt nummer .";
-        /// <summary>
-        /// The value contains a literal "&amp;#39" sequence, kept exactly as stored.
-        /// </summary>
-        public static string Default_code_Invalid_Interval_Argument = "Empty Interval Argument&#39s - Vælg Interval Arguments.";
+        public static string Default_code_Invalid_Interval_Argument = "Empty Interval Argument's - Vælg Interval Arguments.";
         public static string Default_code_Invalid_Interval_Not_Selected = "Opgaveinterval ikke valgt - Vælg opgaveinterval.";
         public static string Default_code_Invalid_Task_Not_Selected = "Opgave ikke valgt - Vælg Opgave.";
         public static string Default_code_Invalid_Empty_Month = "Tom måned";

@@ -64,7 +64,7 @@ namespace Lang
         public static string Default_lbl_Saturday = "Zaterdag";
         public static string Default_lbl_After_Specific = "Na Specifieke";
         public static string Default_lbl_Days = "dagen";
-        public static string Default_lbl_Minutes = "Notulen";
+        public static string Default_lbl_Minutes = "Minuten";
         public static string Default_lbl_Hours = "uur";
         public static string Default_lbl_Weeks = "Weken";
         public static string Default_lbl_Months = "Maanden";
@@ -144,10 +144,7 @@ namespace Lang
         public static string Default_code_In = "In";
         public static string Default_code_Same_Name = "Taak met dezelfde naam bestaat al - Selecteer verschrikkelijke naam";
         public static string Default_code_Invalid_Notification_Time = "Ongeldige Notificatie Tijd - Notificatie Tijd moet geldig nummer zijn .";
-        /// <summary>
-        /// The value contains a literal "&amp;#39" sequence, kept as stored.
-        /// </summary>
-        public static string Default_code_Invalid_Interval_Argument = "Leeg Interval Argument&#39s - Selecteer Interval Argumenten.";
+        public static string Default_code_Invalid_Interval_Argument = "Leeg Interval Argument's - Selecteer Interval Argumenten.";
         public static string Default_code_Invalid_Interval_Not_Selected = "Taakinterval niet geselecteerd - Selecteer Taakinterval .";
         public static string Default_code_Invalid_Task_Not_Selected = "Taak niet geselecteerd - Selecteer taak.";
         public static string Default_code_Invalid_Empty_Month = "Leuke maand .";

@@ -126,11 +126,7 @@ namespace Lang
         public static string Default_code_In = "Dans";
         public static string Default_code_Same_Name = "La tâche avec le même nom existe déjà - Sélectionnez un nom différent";
         public static string Default_code_Invalid_Notification_Time = "Heure de notification invalide - Le délai de notification doit être un numéro valide .";
-        /// <summary>
-        /// This string keeps the entity "&amp;#39s" inside the English part of the message. It is
-        /// displayed exactly as written here.
-        /// </summary>
-        public static string Default_code_Invalid_Interval_Argument = "Empty Interval Argument&#39s - Sélectionnez les arguments d&#39intervalle .";
+        public static string Default_code_Invalid_Interval_Argument = "Empty Interval Argument's - Sélectionnez les arguments d'intervalle .";
         public static string Default_code_Invalid_Interval_Not_Selected = "Intervalle de tâche non sélectionné - Sélectionner l&#39intervalle de tâches .";
         public static string Default_code_Invalid_Task_Not_Selected = "Tâche non sélectionnée - Sélectionnez Tâche .";
         public static string Default_code_Invalid_Empty_Month = "Mois vide";

@@ -39,7 +39,7 @@ namespace Lang
         public static string about_us_Date_Of_Every_Month = "ყოველი თვის თარიღი";
         public static string about_us_Day_Of_Month = "თვის დღე";
         public static string about_us_Days_Of_Week = "კვირის დღეები";
-        public static string about_us_Day_Of_Nth_Week_Of_Month = "თვის მეცამეტე დღეს";
+        public static string about_us_Day_Of_Nth_Week_Of_Month = "თვის მე-N კვირის დღე";
 
         public static string Default_lbl_Task = "ამოცანა";
         public static string Default_lbl_Interval = "ინტერვალი";

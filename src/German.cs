@@ -69,7 +69,7 @@ namespace Lang
         public static string Default_lbl_Saturday = "Samstag";
         public static string Default_lbl_After_Specific = "Nach Spezifisch";
         public static string Default_lbl_Days = "Tage";
-        public static string Default_lbl_Minutes = "Protokoll";
+        public static string Default_lbl_Minutes = "Minuten";
         public static string Default_lbl_Hours = "Std";
         public static string Default_lbl_Weeks = "Wochen";
         public static string Default_lbl_Months = "Monate";
@@ -113,7 +113,7 @@ namespace Lang
         public static string Default_code_In = "Im";
         public static string Default_code_Same_Name = "Aufgabe mit gleichem Namen vorhanden Exist - Select Diffrent Name";
         public static string Default_code_Invalid_Notification_Time = "Ungültige Benachrichtigungszeit - Benachrichtigungszeit muss gültig sein .";
-        public static string Default_code_Invalid_Interval_Argument = "Leere Interval Argument&#39s - Intervall-Argumente auswählen";
+        public static string Default_code_Invalid_Interval_Argument = "Leere Interval Argument's - Intervall-Argumente auswählen";
         public static string Default_code_Invalid_Interval_Not_Selected = "Task-Intervall nicht ausgewählt - Task-Intervall auswählen";
         public static string Default_code_Invalid_Task_Not_Selected = "Aufgabe nicht ausgewählt - Task auswählen";
         public static string Default_code_Invalid_Empty_Month = "Leeren Monat .";
@@ -162,7 +162,7 @@ namespace Lang
         public static string Default_cmb_February = "Februar";
         public static string Default_cmb_March = "März";
         public static string Default_cmb_April = "April";
-        public static string Default_cmb_May = "Kann";
+        public static string Default_cmb_May = "Mai";
         public static string Default_cmb_June = "Juni";
         public static string Default_cmb_July = "Juli";
         public static string Default_cmb_August = "August";

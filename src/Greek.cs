@@ -41,7 +41,7 @@ namespace Lang
         /// This text and Default_lbl_Nth_Week_Of_Month describe the same schedule kind, as a
         /// description entry and as a form label. Reword them as a pair.
         /// </summary>
-        public static string about_us_Day_Of_Nth_Week_Of_Month = "Ημέρα της Δεύτερης Εβδομάδας του Μήνα.";
+        public static string about_us_Day_Of_Nth_Week_Of_Month = "Ημέρα της Ν-οστής Εβδομάδας του Μήνα.";
         public static string Default_lbl_Task = "Εργο";
         public static string Default_lbl_Interval = "Διάστημα";
         public static string Default_lbl_Task_Name = "Ονομα εργασίας";
@@ -50,7 +50,7 @@ namespace Lang
         public static string Default_lbl_End = "Τέλος";
         public static string Default_lbl_Time = "Χρόνος";
         public static string Default_lbl_Monthly = "Μηνιαίος";
-        public static string Default_lbl_Nth_Week_Of_Month = "Δεύτερη εβδομάδα του μήνα.";
+        public static string Default_lbl_Nth_Week_Of_Month = "Ν-οστή εβδομάδα του μήνα.";
         public static string Default_lbl_Day = "Ημέρα";
         public static string Default_lbl_Week = "Εβδομάδα";
         public static string Default_lbl_Month = "Μήνας";
@@ -71,11 +71,7 @@ namespace Lang
         public static string Default_lbl_Days = "Ημέρες";
         public static string Default_lbl_Minutes = "Λεπτά";
         public static string Default_lbl_Hours = "Ωρες";
-        /// <summary>
-        /// This value ends with a period while Default_lbl_Months does not. Any formatting applied
-        /// to the unit names has to allow for the period.
-        /// </summary>
-        public static string Default_lbl_Weeks = "Εβδομάδες.";
+        public static string Default_lbl_Weeks = "Εβδομάδες";
         public static string Default_lbl_Months = "Μήνες";
         public static string Default_lbl_In_Few = "Σε λίγα";
         public static string Default_lbl_Execute_In = "Εκτέλεση σε?";
@@ -113,7 +109,7 @@ namespace Lang
         public static string Default_code_In = "Σε";
         public static string Default_code_Same_Name = "Εργασία με το ίδιο όνομα υπάρχει ήδη - Επιλέξτε διαφορετικό όνομα.";
         public static string Default_code_Invalid_Notification_Time = "Μη έγκυρος χρόνος ειδοποίησης - Ο χρόνος ειδοποίησης πρέπει να είναι έγκυρος αριθμός.";
-        public static string Default_code_Invalid_Interval_Argument = "Κενό Argument &#39s - Επιλέξτε Interval Arguments";
+        public static string Default_code_Invalid_Interval_Argument = "Κενό Argument 's - Επιλέξτε Interval Arguments";
         public static string Default_code_Invalid_Interval_Not_Selected = "Το διάστημα εργασίας δεν έχει επιλεγεί - Επιλέξτε το διάστημα εργασίας.";
         public static string Default_code_Invalid_Task_Not_Selected = "Η εργασία δεν έχει επιλεγεί - Επιλέξτε Εργασία.";
         public static string Default_code_Invalid_Empty_Month = "Κενός Μήνας.";
@@ -158,7 +154,7 @@ namespace Lang
         public static string Default_cmb_February = "Φεβρουάριος";
         public static string Default_cmb_March = "Μάρτιος";
         public static string Default_cmb_April = "Απρίλιος";
-        public static string Default_cmb_May = "Ενδέχεται";
+        public static string Default_cmb_May = "Μάιος";
         public static string Default_cmb_June = "Ιούνιος";
         public static string Default_cmb_July = "Ιούλιος";
         public static string Default_cmb_August = "Αύγουστος";

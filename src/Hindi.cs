@@ -51,7 +51,7 @@ namespace Lang
         /// Default_lbl_Nth_Week_Of_Month below uses the same phrase. Keep the two in step if one is
         /// reworded.
         /// </summary>
-        public static String about_us_Day_Of_Nth_Week_Of_Month  = " महीने के नौवें सप्ताह का दिन";
+        public static String about_us_Day_Of_Nth_Week_Of_Month  = " महीने के N-वें सप्ताह का दिन";
 
         public static String Default_lbl_Task = " टास्क";
         public static String Default_lbl_Interval = " मध्यान्तर";
@@ -61,7 +61,7 @@ namespace Lang
         public static String Default_lbl_End = " समाप्त";
         public static String Default_lbl_Time = " पहर";
         public static String Default_lbl_Monthly = " महीने के";
-        public static String Default_lbl_Nth_Week_Of_Month = " महीने के नौवें सप्ताह";
+        public static String Default_lbl_Nth_Week_Of_Month = " महीने के N-वें सप्ताह";
         public static String Default_lbl_Day = " डे";
         public static String Default_lbl_Week = " सप्ताह";
         public static String Default_lbl_Month = " महीना";

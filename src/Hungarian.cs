@@ -46,7 +46,7 @@ namespace Lang
         /// This label and Default_lbl_Nth_Week_Of_Month below name the same concept. Keep their
         /// wording in step.
         /// </summary>
-        public static String about_us_Day_Of_Nth_Week_Of_Month  = "A Negyedik Hónap Napja";
+        public static String about_us_Day_Of_Nth_Week_Of_Month  = "A Hónap N-edik Hetének Napja";
 
         public static String Default_lbl_Task = "Feladat";
         public static String Default_lbl_Interval = "Intervallum";
@@ -56,7 +56,7 @@ namespace Lang
         public static String Default_lbl_End = "Vége";
         public static String Default_lbl_Time = "Idő";
         public static String Default_lbl_Monthly = "Havi";
-        public static String Default_lbl_Nth_Week_Of_Month = "Negyedik hónaphónap";
+        public static String Default_lbl_Nth_Week_Of_Month = "A hónap N-edik hete";
         public static String Default_lbl_Day = "Nap";
         public static String Default_lbl_Week = "Hét";
         public static String Default_lbl_Month = "Hónap";
@@ -183,7 +183,7 @@ namespace Lang
         public static String Default_cmb_February = "Február";
         public static String Default_cmb_March = "Március";
         public static String Default_cmb_April = "Április";
-        public static String Default_cmb_May = "Lehet";
+        public static String Default_cmb_May = "Május";
         public static String Default_cmb_June = "Június";
         public static String Default_cmb_July = "Július";
         public static String Default_cmb_August = "Augusztus";

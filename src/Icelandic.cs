@@ -72,7 +72,7 @@ namespace Lang
         public static String Default_lbl_Saturday = "Laugardagur";
         public static String Default_lbl_After_Specific = "Eftir sérstakt";
         public static String Default_lbl_Days = "Dagar";
-        public static String Default_lbl_Minutes = "Fundargerðir";
+        public static String Default_lbl_Minutes = "Mínútur";
         public static String Default_lbl_Hours = "Klukkustundir";
         public static String Default_lbl_Weeks = "Vikur";
         public static String Default_lbl_Months = "Mánuðum";
@@ -113,11 +113,7 @@ namespace Lang
         public static String Default_code_In = "Í";
         public static String Default_code_Same_Name = "Verkefni með sama nafni er nú þegar - Veldu ógilt nafn";
         public static String Default_code_Invalid_Notification_Time = "Ógild tilkynningartími - Tilkynningartími verður að vera gild númer.";
-        /// <summary>
-        /// The text is kept exactly as written here. Nothing in this class decodes or escapes it
-        /// before it is shown.
-        /// </summary>
-        public static String Default_code_Invalid_Interval_Argument = "Tómt Interval Argument&#39s - Veldu Interval Arguments .";
+        public static String Default_code_Invalid_Interval_Argument = "Tómt Interval Argument's - Veldu Interval Arguments .";
         public static String Default_code_Invalid_Interval_Not_Selected = "Verkefni ekki valin - Veldu Task Interval .";
         public static String Default_code_Invalid_Task_Not_Selected = "Verkefni ekki valið - Veldu Verkefni.";
         public static String Default_code_Invalid_Empty_Month = "Tóm mánuður.";

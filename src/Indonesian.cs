@@ -98,7 +98,7 @@ namespace Lang
         /// value, so comparing against them or concatenating them must take them into account.
         /// </summary>
         public static string Default_code_Invalid_Period = "Periode Waktu Eksekusi Tidak Valid - Pilih Periode Waktu Eksekusi .";
-        public static string Default_code_Invalid_Second = "Eksekusi Tidak Valid Kedua - Pilih Eksekusi Kedua";
+        public static string Default_code_Invalid_Second = "Detik Eksekusi Tidak Valid - Pilih Detik Eksekusi";
         public static string Default_code_Invalid_Minute = "Menit Eksekusi Tidak Valid - Pilih Waktu Eksekusi";
         public static string Default_code_Invalid_Hour = "Jam Eksekusi Tidak Valid - Pilih Jam Eksekusi";
         public static string Default_code_Invalid_Execute = "Eksekusi-Tanggal yang Tidak Valid - Pilih Eksekusi-Tanggal";
@@ -173,7 +173,7 @@ namespace Lang
         public static string Default_cmb_February = "Februari";
         public static string Default_cmb_March = "Maret";
         public static string Default_cmb_April = "April";
-        public static string Default_cmb_May = "Mungkin";
+        public static string Default_cmb_May = "Mei";
         public static string Default_cmb_June = "Juni";
         public static string Default_cmb_July = "Juli";
         public static string Default_cmb_August = "Agustus";

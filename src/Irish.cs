@@ -77,8 +77,8 @@ namespace Lang
         public static string Default_lbl_Saturday = "Dé Sathairn";
         public static string Default_lbl_After_Specific = "I ndiaidh Sonrach";
         public static string Default_lbl_Days = "laethanta";
-        public static string Default_lbl_Minutes = "Miontuairiscí";
-        public static string Default_lbl_Hours = "Uaireanta =";
+        public static string Default_lbl_Minutes = "Nóiméid";
+        public static string Default_lbl_Hours = "Uaireanta";
         public static string Default_lbl_Weeks = "Seachtaine";
         public static string Default_lbl_Months = "Míonna";
         public static string Default_lbl_In_Few = "Go mórán =";

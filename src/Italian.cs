@@ -47,7 +47,7 @@ namespace Lang
             /// Default_lbl_Nth_Week_Of_Month. Change both together so the about page and the form
             /// describe the same option.
             /// </summary>
-            public static string about_us_Day_Of_Nth_Week_Of_Month = "Giorno della settima settimana del mese";
+            public static string about_us_Day_Of_Nth_Week_Of_Month = "Giorno della N-esima settimana del mese";
 
 
             public static string Default_lbl_Task = "Compito";
@@ -180,7 +180,7 @@ namespace Lang
             public static string Default_cmb_February = "Febbraio";
             public static string Default_cmb_March = "Marzo";
             public static string Default_cmb_April = "Aprile";
-            public static string Default_cmb_May = "Può";
+            public static string Default_cmb_May = "Maggio";
             public static string Default_cmb_June = "Giugno";
             public static string Default_cmb_July = "Luglio";
             public static string Default_cmb_August = "Agosto";

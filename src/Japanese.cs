@@ -72,9 +72,9 @@ namespace Lang
     public static string Default_lbl_After_Specific = "特定後";
     public static string Default_lbl_Days = "日々";
     public static string Default_lbl_Minutes = "分";
-    public static string Default_lbl_Hours = "時間。";
-    public static string Default_lbl_Weeks = "週。";
-    public static string Default_lbl_Months = "月。";
+    public static string Default_lbl_Hours = "時間";
+    public static string Default_lbl_Weeks = "週";
+    public static string Default_lbl_Months = "月";
     public static string Default_lbl_In_Few = "少々";
     public static string Default_lbl_Execute_In = "実行";
     public static string Default_lbl_New = "新しい";
@@ -156,7 +156,7 @@ namespace Lang
     public static string Default_cmb_Every_Month = "毎月";
     public static string Default_cmb_January = "1月";
     public static string Default_cmb_February = "2月";
-    public static string Default_cmb_March = "行進";
+    public static string Default_cmb_March = "3月";
     public static string Default_cmb_April = "April";
     public static string Default_cmb_May = "5月";
     public static string Default_cmb_June = "六月";

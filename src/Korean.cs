@@ -74,7 +74,7 @@ namespace Lang
     /// Default_lbl_Week. Looking up a field by its value cannot tell these fields apart.
     /// </summary>
     public static string Default_lbl_Days = "일";
-    public static string Default_lbl_Minutes = "의사록";
+    public static string Default_lbl_Minutes = "분";
     public static string Default_lbl_Hours = "시간";
     public static string Default_lbl_Weeks = "주";
     public static string Default_lbl_Months = "개월";
@@ -151,7 +151,7 @@ namespace Lang
     public static string Default_lbl_Notify = "통지";
     public static string Default_lbl_Notify_Before = "통지 전에";
     public static string Default_cmb_Restart = "재시작";
-    public static string Default_cmb_Shutdown = "일시 휴업";
+    public static string Default_cmb_Shutdown = "시스템 종료";
     public static string Default_cmb_Lock = "자물쇠";
     public static string Default_cmb_Log_Off = "로그 오프";
     public static string Default_cmb_Sleep = "자다";
@@ -162,9 +162,9 @@ namespace Lang
     public static string Default_cmb_Every_Month = "매 달";
     public static string Default_cmb_January = "일월";
     public static string Default_cmb_February = "이월";
-    public static string Default_cmb_March = "행진";
+    public static string Default_cmb_March = "삼월";
     public static string Default_cmb_April = "4 월";
-    public static string Default_cmb_May = "할 수있다";
+    public static string Default_cmb_May = "오월";
     public static string Default_cmb_June = "유월";
     public static string Default_cmb_July = "칠월";
     public static string Default_cmb_August = "팔월";

@@ -179,7 +179,7 @@ namespace Lang
         public static string Default_cmb_September = "September";
         public static string Default_cmb_October = "Oktoober";
         public static string Default_cmb_November = "November";
-        public static string Default_cmb_December = "Detsembrikuumus";
+        public static string Default_cmb_December = "Detsember";
 
     }
     /// <summary>
@@ -359,7 +359,7 @@ namespace Lang
         public static string about_us_Date_Of_Every_Month = "Päivämäärä joka kuukausi";
         public static string about_us_Day_Of_Month = "Päivä päivässä";
         public static string about_us_Days_Of_Week = "Viikonpäivät";
-        public static string about_us_Day_Of_Nth_Week_Of_Month = "Päivän neljäs viikko kuukaudessa";
+        public static string about_us_Day_Of_Nth_Week_Of_Month = "Päivän N:s viikko kuukaudessa";
 
         /// <summary>
         /// The Finnish Default_lbl_ block follows straight after the schedule names with no gap.
@@ -373,7 +373,7 @@ namespace Lang
         public static string Default_lbl_End = "end";
         public static string Default_lbl_Time = "Aika";
         public static string Default_lbl_Monthly = "Kuukausittain";
-        public static string Default_lbl_Nth_Week_Of_Month = "Neljäs kuukausi viikossa";
+        public static string Default_lbl_Nth_Week_Of_Month = "Kuukauden N:s viikko";
         public static string Default_lbl_Day = "Päivä";
         public static string Default_lbl_Week = "Viikko";
         public static string Default_lbl_Month = "Kuukausi";
@@ -466,7 +466,7 @@ namespace Lang
         /// </summary>
         public static string Default_cmb_March = "March";
         public static string Default_cmb_April = "Huhtikuu";
-        public static string Default_cmb_May = "Saattaa";
+        public static string Default_cmb_May = "Toukokuu";
         public static string Default_cmb_June = "Kesäkuu";
         public static string Default_cmb_July = "Heinäkuu";
         public static string Default_cmb_August = "Elokuu";

@@ -96,8 +96,8 @@ namespace Lang
         /// stop. Some values keep English words inside Malay sentences.
         /// </summary>
         public static  string Default_code_Invalid_Period = "Tidak sah Tempoh Masa Pelaksanaan - Pilih Tempoh Masa Pelaksanaan .";
-        public static  string Default_code_Invalid_Second = "Pelaksanaan tidak sah Kedua - Pilih Pelaksanaan Kedua .";
-        public static  string Default_code_Invalid_Minute = "Pelaksanaan Saat tidak sah - Pilih Saat Pelaksanaan .";
+        public static  string Default_code_Invalid_Second = "Pelaksanaan Saat tidak sah - Pilih Saat Pelaksanaan .";
+        public static  string Default_code_Invalid_Minute = "Pelaksanaan Minit tidak sah - Pilih Minit Pelaksanaan .";
         public static  string Default_code_Invalid_Hour = "Pelaksanaan jam tidak sah - Pilih Jam Pelaksanaan .";
         public static  string Default_code_Invalid_Execute = "Tidak sah Pelaksanaan-Date - Pilih Pelaksanaan-Date .";
         public static  string Default_code_Invalid_Notify_Time = "Tidak sah Notificatio Time - Pilih Masa Pemberitahuan .";
@@ -168,7 +168,7 @@ namespace Lang
         public static  string Default_cmb_February = "Februari";
         public static  string Default_cmb_March = "Mac";
         public static  string Default_cmb_April = "April";
-        public static  string Default_cmb_May = "Mungkin";
+        public static  string Default_cmb_May = "Mei";
         public static  string Default_cmb_June = "Jun";
         public static  string Default_cmb_July = "Julai";
         public static  string Default_cmb_August = "Ogos";

@@ -171,7 +171,7 @@ namespace Lang
         public static String Default_cmb_Restart = "Erġa ibda";
         public static String Default_cmb_Shutdown = "Għalaq";
         public static String Default_cmb_Lock = "Lock";
-        public static String Default_cmb_Log_Off = "Itfi";
+        public static String Default_cmb_Log_Off = "Oħroġ";
         public static String Default_cmb_Sleep = "Sleep";
         public static String Default_cmb_Hibernet = "Hibernet";
 

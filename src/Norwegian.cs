@@ -79,12 +79,8 @@ namespace Lang
         /// </summary>
         public static String Default_lbl_Days = "Dager";
         public static String Default_lbl_Minutes = "Minutter";
-        /// <summary>
-        /// This value and the weeks value end in a comma as part of the string, so that comma is
-        /// shown with the text.
-        /// </summary>
-        public static String Default_lbl_Hours = "timer,";
-        public static String Default_lbl_Weeks = "uker,";
+        public static String Default_lbl_Hours = "timer";
+        public static String Default_lbl_Weeks = "uker";
         public static String Default_lbl_Months = "Måneder";
         public static String Default_lbl_In_Few = "I få";
         public static String Default_lbl_Execute_In = "Utfør i";
@@ -131,10 +127,7 @@ namespace Lang
         public static String Default_code_In = "I";
         public static String Default_code_Same_Name = "Oppgave med samme navn finnes allerede - Velg forskjellig navn";
         public static String Default_code_Invalid_Notification_Time = "Ugyldig varslingstid - varseltid må være gyldig nummer .";
-        /// <summary>
-        /// The characters &amp;#39 are literal text in this C# string.
-        /// </summary>
-        public static String Default_code_Invalid_Interval_Argument = "Empty Interval Argument&#39s - Velg Interval Arguments .";
+        public static String Default_code_Invalid_Interval_Argument = "Empty Interval Argument's - Velg Interval Arguments .";
         public static String Default_code_Invalid_Interval_Not_Selected = "Oppgaveintervall ikke valgt - Velg Oppgaveintervall.";
         public static String Default_code_Invalid_Task_Not_Selected = "Oppgave ikke valgt - Velg Oppgave.";
         public static String Default_code_Invalid_Empty_Month = "Tom måned .";
@@ -183,7 +176,7 @@ namespace Lang
         public static String Default_cmb_February = "Februar";
         public static String Default_cmb_March = "Mars";
         public static String Default_cmb_April = "April";
-        public static String Default_cmb_May = "Kan";
+        public static String Default_cmb_May = "Mai";
         public static String Default_cmb_June = "Juni";
         public static String Default_cmb_July = "Juli";
         public static String Default_cmb_August = "August";

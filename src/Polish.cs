@@ -126,10 +126,7 @@ namespace Lang
         public static String Default_code_In = "W";
         public static String Default_code_Same_Name = "Zadanie z taką samą nazwą już istnieje - wybierz nazwę Diffrent";
         public static String Default_code_Invalid_Notification_Time = "Nieprawidłowy czas powiadomienia - czas powiadomienia musi być prawidłowy .";
-        /// <summary>
-        /// The characters &amp;#39 are literal text in this C# string.
-        /// </summary>
-        public static String Default_code_Invalid_Interval_Argument = "Empty Interval Argument&#39s - Wybierz Argumenty Interwałów";
+        public static String Default_code_Invalid_Interval_Argument = "Empty Interval Argument's - Wybierz Argumenty Interwałów";
         public static String Default_code_Invalid_Interval_Not_Selected = "Interwał zadania nie został wybrany - wybierz przedział zadań";
         public static String Default_code_Invalid_Task_Not_Selected = "Zadanie nie zaznaczone - wybierz zadanie";
         public static String Default_code_Invalid_Empty_Month = "Pusty miesiąc";
@@ -171,9 +168,9 @@ namespace Lang
         public static String Default_cmb_Every_Month = "Każdego miesiąca";
         public static String Default_cmb_January = "Styczeń";
         public static String Default_cmb_February = "Luty";
-        public static String Default_cmb_March = "Marsz";
+        public static String Default_cmb_March = "Marzec";
         public static String Default_cmb_April = "Kwiecień";
-        public static String Default_cmb_May = "Może";
+        public static String Default_cmb_May = "Maj";
         public static String Default_cmb_June = "Czerwiec";
         public static String Default_cmb_July = "Lipiec";
         public static String Default_cmb_August = "Sierpień";

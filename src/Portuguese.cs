@@ -174,9 +174,9 @@ namespace Lang
         public static string Default_cmb_Every_Month = "Todo mês";
         public static string Default_cmb_January = "Janeiro";
         public static string Default_cmb_February = "Fevereiro";
-        public static string Default_cmb_March = "Marcha";
+        public static string Default_cmb_March = "Março";
         public static string Default_cmb_April = "Abril";
-        public static string Default_cmb_May = "Pode";
+        public static string Default_cmb_May = "Maio";
         public static string Default_cmb_June = "Junho";
         public static string Default_cmb_July = "Julho";
         public static string Default_cmb_August = "Agosto";

@@ -38,7 +38,7 @@ namespace Lang
         public static string about_us_Date_Of_Every_Month = "Data fiecărei luni";
         public static string about_us_Day_Of_Month = "Ziua lunii";
         public static string about_us_Days_Of_Week = "Zilele saptamanii";
-        public static string about_us_Day_Of_Nth_Week_Of_Month = "Ziua a doua săptămână a lunii";
+        public static string about_us_Day_Of_Nth_Week_Of_Month = "Ziua a N-a săptămână a lunii";
 
         /// <summary>
         /// Form labels come first, then the list column headings that start with Default_lbl_lst_.
@@ -51,7 +51,7 @@ namespace Lang
         public static string Default_lbl_End = "Sfârşit";
         public static string Default_lbl_Time = "Timp";
         public static string Default_lbl_Monthly = "Lunar";
-        public static string Default_lbl_Nth_Week_Of_Month = "A noua saptamana a lunii";
+        public static string Default_lbl_Nth_Week_Of_Month = "A N-a saptamana a lunii";
         public static string Default_lbl_Day = "Zi";
         public static string Default_lbl_Week = "Săptămână";
         public static string Default_lbl_Month = "Lună";
@@ -73,7 +73,7 @@ namespace Lang
         /// above, and the two sets are separate fields.
         /// </summary>
         public static string Default_lbl_Days = "zilele";
-        public static string Default_lbl_Minutes = "Proces-verbal";
+        public static string Default_lbl_Minutes = "Minute";
         public static string Default_lbl_Hours = "ore";
         public static string Default_lbl_Weeks = "săptămâni";
         public static string Default_lbl_Months = "Luni";

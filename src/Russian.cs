@@ -71,7 +71,7 @@ namespace Lang
         /// fields.
         /// </summary>
         public static string Default_lbl_Days = "Дни";
-        public static string Default_lbl_Minutes = "Протокол";
+        public static string Default_lbl_Minutes = "Минуты";
         public static string Default_lbl_Hours = "часы";
         public static string Default_lbl_Weeks = "недели";
         public static string Default_lbl_Months = "Месяцы";
@@ -108,11 +108,7 @@ namespace Lang
         public static string Default_code_In = "В";
         public static string Default_code_Same_Name = "Задача с тем же именем уже существует - выберите Diffrent Name";
         public static string Default_code_Invalid_Notification_Time = "Недействительное время уведомления - время уведомления должно быть действительным числом";
-        /// <summary>
-        /// The value contains the literal characters shown, and they are displayed just as they are
-        /// written.
-        /// </summary>
-        public static string Default_code_Invalid_Interval_Argument = "Empty Interval Argment&#39s - выбор аргументов интервала";
+        public static string Default_code_Invalid_Interval_Argument = "Empty Interval Argment's - выбор аргументов интервала";
         public static string Default_code_Invalid_Interval_Not_Selected = "Интервал заданий не выбран - выберите интервал задач";
         public static string Default_code_Invalid_Task_Not_Selected = "Задача не выбрана - выберите задачу";
         public static string Default_code_Invalid_Empty_Month = "Пустой месяц .";
@@ -149,7 +145,7 @@ namespace Lang
         /// These are the action choices, with field names shared across all language classes.
         /// </summary>
         public static string Default_cmb_Restart = "Перезапуск";
-        public static string Default_cmb_Shutdown = "Неисправность";
+        public static string Default_cmb_Shutdown = "Выключение";
         public static string Default_cmb_Lock = "Замок";
         public static string Default_cmb_Log_Off = "Выйти";
         public static string Default_cmb_Sleep = "Спать";

@@ -63,7 +63,7 @@ namespace Lang
 		/// System.DayOfWeek. A list built from them in declaration order lines up with that enum
 		/// only while this order is kept.
 		/// </summary>
-		public static string Default_lbl_Sunday = "сундаи";
+		public static string Default_lbl_Sunday = "Недеља";
 		public static string Default_lbl_Monday = "Понедељак";
 		public static string Default_lbl_Tuesday = "Уторак,";
 		public static string Default_lbl_Wednesday = "Среда";
@@ -179,7 +179,7 @@ namespace Lang
 		public static string Default_cmb_February = "Фебруар";
 		public static string Default_cmb_March = "Март";
 		public static string Default_cmb_April = "Април";
-		public static string Default_cmb_May = "Може";
+		public static string Default_cmb_May = "Мај";
 		public static string Default_cmb_June = "Јун";
 		public static string Default_cmb_July = "Јули";
 		public static string Default_cmb_August = "Август";

@@ -39,7 +39,7 @@ namespace Lang
         public static string about_us_Date_Of_Every_Month = "Fecha de cada mes";
         public static string about_us_Day_Of_Month = "Dia del mes";
         public static string about_us_Days_Of_Week = "Días de la semana";
-        public static string about_us_Day_Of_Nth_Week_Of_Month = "Día De la Novena Semana De Mes";
+        public static string about_us_Day_Of_Nth_Week_Of_Month = "Día De la Enésima Semana De Mes";
 
         public static string Default_lbl_Task = "Tarea";
         public static string Default_lbl_Interval = "Intervalo";
@@ -49,7 +49,7 @@ namespace Lang
         public static string Default_lbl_End = "Fin";
         public static string Default_lbl_Time = "Hora";
         public static string Default_lbl_Monthly = "Mensual";
-        public static string Default_lbl_Nth_Week_Of_Month = "Novena semana del mes";
+        public static string Default_lbl_Nth_Week_Of_Month = "Enésima semana del mes";
         public static string Default_lbl_Day = "Día";
         public static string Default_lbl_Week = "Semana";
         public static string Default_lbl_Month = "Mes";

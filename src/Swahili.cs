@@ -72,7 +72,7 @@ namespace Lang
         public static string Default_lbl_After_Specific = "Baada Maalum";
         public static string Default_lbl_Days = "Siku";
         public static string Default_lbl_Minutes = "dakika";
-        public static string Default_lbl_Hours = "masaa,";
+        public static string Default_lbl_Hours = "masaa";
         public static string Default_lbl_Weeks = "wiki";
         public static string Default_lbl_Months = "Miezi";
         public static string Default_lbl_In_Few = "Katika wachache";

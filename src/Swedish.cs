@@ -102,7 +102,7 @@ namespace Lang
         public static string Default_code_In = "I";
         public static string Default_code_Same_Name = "Uppgift med samma namn finns redan - Välj Diffrent Name";
         public static string Default_code_Invalid_Notification_Time = "Ogiltig anmälningstid - Meddelande Tid måste vara giltigt nummer.";
-        public static string Default_code_Invalid_Interval_Argument = "Empty Interval Argument&#39s - Välj Intervall Arguments.";
+        public static string Default_code_Invalid_Interval_Argument = "Empty Interval Argument's - Välj Intervall Arguments.";
         public static string Default_code_Invalid_Interval_Not_Selected = "Aktivitetsintervall ej vald - Välj Aktivitetsintervall.";
         public static string Default_code_Invalid_Task_Not_Selected = "Uppgift ej vald - Välj Uppgift.";
         public static string Default_code_Invalid_Empty_Month = "Tom månad";

@@ -38,7 +38,7 @@ namespace Lang
 		/// text cannot tell the two apart.
 		/// </summary>
 		public static string about_us_Days_Of_Week = "วันในสัปดาห์";
-		public static string about_us_Day_Of_Nth_Week_Of_Month = "วันอาทิตย์ที่สิบของเดือน";
+		public static string about_us_Day_Of_Nth_Week_Of_Month = "วันของสัปดาห์ที่ N ของเดือน";
 		public static string Default_lbl_Task = "งาน";
 		public static string Default_lbl_Interval = "ช่วงเวลา";
 		public static string Default_lbl_Task_Name = "ชื่องาน";
@@ -47,7 +47,7 @@ namespace Lang
 		public static string Default_lbl_End = "end";
 		public static string Default_lbl_Time = "เวลา";
 		public static string Default_lbl_Monthly = "รายเดือน";
-		public static string Default_lbl_Nth_Week_Of_Month = "สัปดาห์ที่สิบของเดือน";
+		public static string Default_lbl_Nth_Week_Of_Month = "สัปดาห์ที่ N ของเดือน";
 		/// <summary>
 		/// Default_lbl_Day and Default_lbl_Days hold the same Thai text. The same holds for
 		/// Week/Weeks and Month/Months, so a reverse lookup from text to key is ambiguous for these
@@ -156,7 +156,7 @@ namespace Lang
 		public static string Default_cmb_February = "กุมภาพันธ์";
 		public static string Default_cmb_March = "มีนาคม";
 		public static string Default_cmb_April = "เมษายน";
-		public static string Default_cmb_May = "อาจ";
+		public static string Default_cmb_May = "พฤษภาคม";
 		public static string Default_cmb_June = "มิถุนายน";
 		public static string Default_cmb_July = "กรกฎาคม";
 		public static string Default_cmb_August = "สิงหาคม";

@@ -42,7 +42,7 @@ namespace Lang
 		public static string Default_lbl_End = "Son";
 		public static string Default_lbl_Time = "Zaman";
 		public static string Default_lbl_Monthly = "Aylık";
-		public static string Default_lbl_Nth_Week_Of_Month = "Ayın Birinci Haftası";
+		public static string Default_lbl_Nth_Week_Of_Month = "Ayın N. Haftası";
 		public static string Default_lbl_Day = "Gün";
 		public static string Default_lbl_Week = "Hafta";
 		public static string Default_lbl_Month = "Ay";

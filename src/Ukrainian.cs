@@ -60,8 +60,8 @@ namespace Lang
 		public static string Default_lbl_Saturday = "субота,";
 		public static string Default_lbl_After_Specific = "Після того, як Питома";
 		public static string Default_lbl_Days = "дні";
-		public static string Default_lbl_Minutes = "протокол";
-		public static string Default_lbl_Hours = "годинник";
+		public static string Default_lbl_Minutes = "хвилини";
+		public static string Default_lbl_Hours = "години";
 		public static string Default_lbl_Weeks = "тижні";
 		public static string Default_lbl_Months = "місяці";
 		public static string Default_lbl_In_Few = "У Мало хто";
@@ -142,7 +142,7 @@ namespace Lang
 		public static string Default_cmb_Lock = "«Замок»";
 		public static string Default_cmb_Log_Off = "LogOff";
 		public static string Default_cmb_Sleep = "«Сон»";
-		public static string Default_cmb_Hibernet = "замовити";
+		public static string Default_cmb_Hibernet = "Гібернація";
 		/// <summary>
 		/// This differs from Default_lbl_Monthly only in the case of the first letter. An ordinal
 		/// comparison treats them as different, while a case-insensitive one treats them as equal.
@@ -152,11 +152,11 @@ namespace Lang
 		/// Month names run January to December in field order. Some carry « » and some do not, so
 		/// each entry must be matched exactly as stored.
 		/// </summary>
-		public static string Default_cmb_January = "«Січ»";
+		public static string Default_cmb_January = "«Січень»";
 		public static string Default_cmb_February = "«Февраль»";
 		public static string Default_cmb_March = "«Март»";
 		public static string Default_cmb_April = "«Квітень»";
-		public static string Default_cmb_May = "Може";
+		public static string Default_cmb_May = "Травень";
 		public static string Default_cmb_June = "Червень";
 		public static string Default_cmb_July = "«Липень»";
 		public static string Default_cmb_August = "«Август»";

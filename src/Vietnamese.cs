@@ -73,7 +73,7 @@ namespace Lang
         /// leaves the other as it is.
         /// </summary>
         public static string Default_lbl_Days="Ngày";
-        public static string Default_lbl_Minutes="Biên bản";
+        public static string Default_lbl_Minutes="Phút";
         public static string Default_lbl_Hours="Giờ";
         public static string Default_lbl_Weeks="Tuần";
         public static string Default_lbl_Months="Tháng";

@@ -64,7 +64,7 @@ namespace Lang
         public static string Default_lbl_Saturday="Ddydd Sadwrn";
         public static string Default_lbl_After_Specific="Ar ôl Penodol";
         public static string Default_lbl_Days="Diwrnodau";
-        public static string Default_lbl_Minutes="Cofnodion";
+        public static string Default_lbl_Minutes="Munudau";
         public static string Default_lbl_Hours="oriau";
         /// <summary>
         /// The value is the same as Default_lbl_Week, and Default_lbl_Months likewise matches

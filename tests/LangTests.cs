@@ -38,7 +38,7 @@ namespace Lang.Tests
 
         /// <summary>
         /// Jobs 1 and 2: each of the 50 classes is found as "Lang." + its name and holds every key,
-        /// as a string that is set.
+        /// as a string that is set; a named key reads its own language's text.
         /// </summary>
         [Fact]
         public void EveryLanguageIsFoundByNameWithEveryKey()
@@ -52,11 +52,14 @@ namespace Lang.Tests
                 Assert.Equal(keys, fields.Select(f => f.Name).OrderBy(n => n, StringComparer.Ordinal));
                 Assert.All(fields, f => Assert.IsType<string>(f.GetValue(null)));
             }
+            Assert.Equal("Выключение", Russian.Default_cmb_Shutdown);
+            Assert.Equal("Ziua a N-a săptămână a lunii", Romanian.about_us_Day_Of_Nth_Week_Of_Month);
+            Assert.Equal("A N-a saptamana a lunii", Romanian.Default_lbl_Nth_Week_Of_Month);
         }
 
         /// <summary>
         /// Job 3: the weekday fields run in DayOfWeek order, and month n stands n places after
-        /// Default_cmb_Every_Month.
+        /// Default_cmb_Every_Month and reads as that language's name for month n.
         /// </summary>
         [Fact]
         public void WeekdaysAndMonthsStandInListOrder()
@@ -71,6 +74,13 @@ namespace Lang.Tests
                 Assert.Equal(weekdays, names.Where(weekdays.Contains));
                 int first = Array.IndexOf(names, months[0]);
                 Assert.Equal(months, names.Skip(first).Take(13));
+            }
+            foreach (string pair in new[] { "Czech cs", "Danish da", "Greek el", "Indonesian id", "Malay ms", "Polish pl", "Portuguese pt", "Thai th" })
+            {
+                FieldInfo[] fields = Texts(Library.GetType("Lang." + pair.Split(' ')[0]));
+                CultureInfo culture = new CultureInfo(pair.Split(' ')[1]);
+                int first = Array.FindIndex(fields, f => f.Name == months[0]);
+                Assert.Equal(culture.DateTimeFormat.MonthNames.Take(12), fields.Skip(first + 1).Take(12).Select(f => (string)f.GetValue(null)), StringComparer.Create(culture, true));
             }
         }
 

@@ -75,10 +75,15 @@ namespace Lang.Tests
                 int first = Array.IndexOf(names, months[0]);
                 Assert.Equal(months, names.Skip(first).Take(13));
             }
-            foreach (string pair in new[] { "Czech cs", "Danish da", "Greek el", "Indonesian id", "Malay ms", "Polish pl", "Portuguese pt", "Thai th" })
+            var named = new[]
             {
-                FieldInfo[] fields = Texts(Library.GetType("Lang." + pair.Split(' ')[0]));
-                CultureInfo culture = new CultureInfo(pair.Split(' ')[1]);
+                (typeof(Czech), "cs"), (typeof(Danish), "da"), (typeof(Greek), "el"), (typeof(Indonesian), "id"),
+                (typeof(Malay), "ms"), (typeof(Polish), "pl"), (typeof(Portuguese), "pt"), (typeof(Thai), "th"),
+            };
+            foreach ((Type language, string name) in named)
+            {
+                FieldInfo[] fields = Texts(language);
+                CultureInfo culture = new CultureInfo(name);
                 int first = Array.FindIndex(fields, f => f.Name == months[0]);
                 Assert.Equal(culture.DateTimeFormat.MonthNames.Take(12), fields.Skip(first + 1).Take(12).Select(f => (string)f.GetValue(null)), StringComparer.Create(culture, true));
             }
